@@ -428,7 +428,7 @@ namespace NationalInstruments.VeriStand.Atml {
             // This is the first of two "Extension" elements. o.Extension goes before Outcome and
             // o.Extension1 goes after the TestResult entries, so the two are told apart only by
             // position.
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension)), false, false);
             if ((o.endDateTimeSpecified == true)) {
             }
             if ((o.simulatedSpecified == true)) {
@@ -465,7 +465,7 @@ namespace NationalInstruments.VeriStand.Atml {
             }
             // This second "Extension" element comes from Extension1. It shares its name with the
             // one written before Outcome.
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension1)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension1)), false, false);
             if ((o.classifiedSpecified == true)) {
             }
             if ((o.entryPointSpecified == true)) {
@@ -577,7 +577,7 @@ namespace NationalInstruments.VeriStand.Atml {
             }
             this.Write90_Value("Data", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Value)(o.Data)), false, false);
             this.Write133_ActionEnvironmentalData("EnvironmentalData", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.ActionEnvironmentalData)(o.EnvironmentalData)), false, false);
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension)), false, false);
             if ((o.endDateTimeSpecified == true)) {
             }
             if ((o.simulatedSpecified == true)) {
@@ -607,7 +607,7 @@ namespace NationalInstruments.VeriStand.Atml {
                     this.Write143_TestResult("TestResult", "urn:IEEE-1636.1:2013:TestResults", testResults[resultIndex], false, false);
                 }
             }
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension1)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension1)), false, false);
             if ((o.classifiedSpecified == true)) {
             }
             if ((o.entryPointSpecified == true)) {
@@ -650,7 +650,7 @@ namespace NationalInstruments.VeriStand.Atml {
                 }
                 this.WriteEndElement();
             }
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -729,7 +729,7 @@ namespace NationalInstruments.VeriStand.Atml {
                     this.Write140_IndictmentsIndictment("Indictment", "urn:IEEE-1636.1:2013:TestResults", indictments[i], false, false);
                 }
             }
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension)), false, false);
             if ((o.indictmentsDateTimeSpecified == true)) {
             }
             this.WriteEndElement(o);
@@ -791,7 +791,7 @@ namespace NationalInstruments.VeriStand.Atml {
                 }
                 this.WriteEndElement();
             }
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -817,7 +817,7 @@ namespace NationalInstruments.VeriStand.Atml {
             this.WriteAttribute("value", "", this.Write98_RepairCode(o.value));
             this.WriteAttribute("code", "", ((string)(o.code)));
             this.WriteElementString("Description", "urn:IEEE-1636.1:2013:TestResults", ((string)(o.Description)));
-            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension)(o.Extension)), false, false);
+            this.Write95_Extension1("Extension", "urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Extension1)(o.Extension)), false, false);
             this.WriteEndElement(o);
         }
         

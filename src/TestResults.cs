@@ -239,10 +239,10 @@ namespace NationalInstruments.VeriStand.Atml
 
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.ValidationType = ValidationType.Schema;
-            settings.Schemas.Add("urn:IEEE-1671:2010:Common", DirectoryUtilities.CommonApplicationData + "\\Data Storage\\ATML\\Common.xsd");
-            settings.Schemas.Add("urn:IEEE-1636.1:2013:TestResults", DirectoryUtilities.CommonApplicationData + "\\Data Storage\\ATML\\TestResults.xsd");
-            settings.Schemas.Add("urn:IEEE-1636.99:2013:SimicaCommon", DirectoryUtilities.CommonApplicationData + "\\Data Storage\\ATML\\SimicaCommon.xsd");
-            settings.Schemas.Add("www.ni.com/TestStand/ATMLTestResults/3.0", DirectoryUtilities.CommonApplicationData + "\\Data Storage\\ATML\\TestResultsTSExtension.xsd");
+            settings.Schemas.Add("urn:IEEE-1671:2010:Common", Path.Combine(DirectoryUtilities.CommonApplicationData, "Data Storage", "ATML", "Common.xsd"));
+            settings.Schemas.Add("urn:IEEE-1636.1:2013:TestResults", Path.Combine(DirectoryUtilities.CommonApplicationData, "Data Storage", "ATML", "TestResults.xsd"));
+            settings.Schemas.Add("urn:IEEE-1636.99:2013:SimicaCommon", Path.Combine(DirectoryUtilities.CommonApplicationData, "Data Storage", "ATML", "SimicaCommon.xsd"));
+            settings.Schemas.Add("www.ni.com/TestStand/ATMLTestResults/3.0", Path.Combine(DirectoryUtilities.CommonApplicationData, "Data Storage", "ATML", "TestResultsTSExtension.xsd"));
 
             // Use XmlReader.Create(reader settings) method for Validation
             using (XmlReader reader = XmlReader.Create(filename, settings))

@@ -1,6 +1,5 @@
 namespace NationalInstruments.VeriStand.Atml
 {
-    using NationalInstruments.VeriStand.DataTypes;
     using System;
     using System.Xml;
     using System.Xml.Serialization;

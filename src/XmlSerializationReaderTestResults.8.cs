@@ -84,7 +84,7 @@ namespace NationalInstruments.VeriStand.Atml
 				// A self-closing element has no end tag, so it is skipped here rather than closed
 				// with ReadEndElement.
 				Reader.Skip();
-				collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), trim: true);
+				collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), isNullable: true);
 				return collection;
 			}
 			Reader.ReadStartElement();
@@ -140,7 +140,7 @@ namespace NationalInstruments.VeriStand.Atml
 			}
 			// Trims the buffer to exactly num entries. Three Item children give a three-element
 			// array, whatever the buffer length was.
-			collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), trim: true);
+			collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), isNullable: true);
 			ReadEndElement();
 			return collection;
 		}
@@ -283,7 +283,7 @@ namespace NationalInstruments.VeriStand.Atml
 			if (Reader.IsEmptyElement)
 			{
 				Reader.Skip();
-				nI_TDMSReference.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), trim: true);
+				nI_TDMSReference.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), isNullable: true);
 				return nI_TDMSReference;
 			}
 			Reader.ReadStartElement();
@@ -333,7 +333,7 @@ namespace NationalInstruments.VeriStand.Atml
 				Reader.MoveToContent();
 				CheckReaderCount(ref num2, ref readerCount);
 			}
-			nI_TDMSReference.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), trim: true);
+			nI_TDMSReference.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), isNullable: true);
 			ReadEndElement();
 			return nI_TDMSReference;
 		}
@@ -393,7 +393,7 @@ namespace NationalInstruments.VeriStand.Atml
 			if (Reader.IsEmptyElement)
 			{
 				Reader.Skip();
-				tS_Collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), trim: true);
+				tS_Collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), isNullable: true);
 				return tS_Collection;
 			}
 			Reader.ReadStartElement();
@@ -443,7 +443,7 @@ namespace NationalInstruments.VeriStand.Atml
 				Reader.MoveToContent();
 				CheckReaderCount(ref num2, ref readerCount);
 			}
-			tS_Collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), trim: true);
+			tS_Collection.Item = (CollectionItem[])ShrinkArray(array, num, typeof(CollectionItem), isNullable: true);
 			ReadEndElement();
 			return tS_Collection;
 		}
@@ -501,7 +501,7 @@ namespace NationalInstruments.VeriStand.Atml
 			if (Reader.IsEmptyElement)
 			{
 				Reader.Skip();
-				limitMask.MaskValue = (LimitMaskMaskValue[])ShrinkArray(array, num, typeof(LimitMaskMaskValue), trim: true);
+				limitMask.MaskValue = (LimitMaskMaskValue[])ShrinkArray(array, num, typeof(LimitMaskMaskValue), isNullable: true);
 				return limitMask;
 			}
 			Reader.ReadStartElement();
@@ -536,7 +536,7 @@ namespace NationalInstruments.VeriStand.Atml
 				Reader.MoveToContent();
 				CheckReaderCount(ref num2, ref readerCount);
 			}
-			limitMask.MaskValue = (LimitMaskMaskValue[])ShrinkArray(array, num, typeof(LimitMaskMaskValue), trim: true);
+			limitMask.MaskValue = (LimitMaskMaskValue[])ShrinkArray(array, num, typeof(LimitMaskMaskValue), isNullable: true);
 			ReadEndElement();
 			return limitMask;
 		}

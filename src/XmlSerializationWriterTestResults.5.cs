@@ -31,7 +31,7 @@ namespace NationalInstruments.VeriStand.Atml {
             // Extension here goes through Write95_Extension1 for the TestResults namespace.
             // Write126_Document uses Write11_Extension because its Extension element is in the
             // Common namespace.
-            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((NamedValue[])(o.Extension)), false, false);
+            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((Extension1)(o.Extension)), false, false);
             WriteEndElement(o);
         }
         
@@ -77,7 +77,7 @@ namespace NationalInstruments.VeriStand.Atml {
                     }
                 }
             }
-            Write11_Extension(@"Extension", @"urn:IEEE-1671:2010:Common", ((NamedValue[])(o.Extension)), false, false);
+            Write11_Extension(@"Extension", @"urn:IEEE-1671:2010:Common", ((Extension)(o.Extension)), false, false);
             WriteEndElement(o);
         }
         
@@ -98,7 +98,7 @@ namespace NationalInstruments.VeriStand.Atml {
                     }
                 }
             }
-            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((NamedValue[])(o.Extension)), false, false);
+            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((Extension1)(o.Extension)), false, false);
             WriteEndElement(o);
         }
         
@@ -181,7 +181,7 @@ namespace NationalInstruments.VeriStand.Atml {
                     }
                 }
             }
-            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((NamedValue[])(o.Extension)), false, false);
+            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((Extension1)(o.Extension)), false, false);
             WriteEndElement(o);
         }
         
@@ -246,7 +246,7 @@ namespace NationalInstruments.VeriStand.Atml {
             }
             Write90_Value(@"Data", @"urn:IEEE-1636.1:2013:TestResults", ((Value)(o.Data)), false, false);
             Write133_ActionEnvironmentalData(@"EnvironmentalData", @"urn:IEEE-1636.1:2013:TestResults", ((ActionEnvironmentalData)(o.EnvironmentalData)), false, false);
-            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((NamedValue[])(o.Extension)), false, false);
+            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((Extension1)(o.Extension)), false, false);
             // ActionOutcome is written after Extension, which makes it the last child of the
             // action.
             Write135_SessionActionOutcome(@"ActionOutcome", @"urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.SessionActionOutcome)(o.ActionOutcome)), false, false);
@@ -327,7 +327,7 @@ namespace NationalInstruments.VeriStand.Atml {
                     }
                 }
             }
-            Write11_Extension(@"Extension", @"urn:IEEE-1671:2010:Common", ((NamedValue[])(o.Extension)), false, false);
+            Write11_Extension(@"Extension", @"urn:IEEE-1671:2010:Common", ((Extension)(o.Extension)), false, false);
             WriteEndElement(o);
         }
         
@@ -417,7 +417,7 @@ namespace NationalInstruments.VeriStand.Atml {
                     }
                 }
             }
-            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((NamedValue[])(o.Extension)), false, false);
+            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((Extension1)(o.Extension)), false, false);
             WriteEndElement(o);
         }
         
@@ -434,7 +434,7 @@ namespace NationalInstruments.VeriStand.Atml {
             Write94_Person(@"CustomerRepresentative", @"urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Person)(o.CustomerRepresentative)), false, false);
             Write94_Person(@"QualityAssurance", @"urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Person)(o.QualityAssurance)), false, false);
             Write94_Person(@"SystemOperator", @"urn:IEEE-1636.1:2013:TestResults", ((global::NationalInstruments.VeriStand.Atml.Person)(o.SystemOperator)), false, false);
-            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((NamedValue[])(o.Extension)), false, false);
+            Write95_Extension1(@"Extension", @"urn:IEEE-1636.1:2013:TestResults", ((Extension1)(o.Extension)), false, false);
             WriteEndElement(o);
         }
         
