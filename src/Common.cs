@@ -64,7 +64,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("matingConnectorType");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Pin", IsNullable = false)]
         public ConnectorPin[] Pins
         {
@@ -520,7 +519,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("Calibration");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Component", IsNullable = false)]
         public ItemInstanceReference[] Components
         {
@@ -875,7 +873,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("ModelName");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("IdentificationNumber", typeof(UserDefinedIdentificationNumber), IsNullable = false)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ManufacturerIdentificationNumber", typeof(ManufacturerIdentificationNumber), IsNullable = false)]
         public IdentificationNumber[] IdentificationNumbers
@@ -890,7 +887,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("IdentificationNumbers");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Manufacturer", IsNullable = false)]
         public ManufacturerData[] Manufacturers
         {
@@ -1159,7 +1155,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("cageCode");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Contact", IsNullable = false)]
         public ManufacturerDataContact[] Contacts
         {
@@ -1357,7 +1352,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("Address");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Contact", IsNullable = false)]
         public Person[] Contacts
         {

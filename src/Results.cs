@@ -567,7 +567,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("Description");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("FailureMode", IsNullable = false)]
         public string[] FailureModes
         {
@@ -1010,7 +1009,6 @@ namespace NationalInstruments.VeriStand.Atml
                 this.RaisePropertyChanged("TestData");
             }
         }
-        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Limits", IsNullable = false)]
         public Limit[] TestLimits
         {
