@@ -47,5 +47,16 @@ namespace NationalInstruments.VeriStand.Atml.Tests
             Assert.Equal("some text", Assert.IsType<@string>(new Value(new TextResource()).Item).Value);
         }
 
+        [Fact]
+        public void ParameterHoldsItsIdAndAStringOrIntegerDatum()
+        {
+            Parameter text = new Parameter("Station", "Rack 7");
+            Parameter number = new Parameter("Retries", 2);
+
+            Assert.Equal(new[] { "Station", "Retries" }, new[] { text.ID, number.ID });
+            Assert.Equal("Rack 7", Assert.IsType<@string>(text.Data.Item).Value);
+            Assert.Equal(2, Assert.IsType<integer>(number.Data.Item).value);
+        }
+
     }
 }
